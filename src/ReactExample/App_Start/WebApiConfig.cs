@@ -1,0 +1,16 @@
+namespace ReactExample
+{
+  using System.Web.Http;
+
+  public static class WebApiConfig
+  {
+    public static void Register(HttpConfiguration config)
+    {
+      config.Routes.MapHttpRoute(
+        name: "DefaultApi",
+        routeTemplate: "api/{controller}/{id}",
+        defaults: new { id = RouteParameter.Optional }
+      );
+    }
+  }
+}
