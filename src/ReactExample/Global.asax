@@ -1,0 +1,1 @@
+<%@ Application Inherits="ReactExample.MvcApplication" %>

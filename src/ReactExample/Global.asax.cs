@@ -1,0 +1,19 @@
+namespace ReactExample
+{
+  using System.Web;
+  using System.Web.Http;
+  using System.Web.Mvc;
+  using System.Web.Optimization;
+  using System.Web.Routing;
+
+  public class MvcApplication : HttpApplication
+  {
+    protected void Application_Start()
+    {
+      WebApiConfig.Register(GlobalConfiguration.Configuration);
+      FilterConfig.RegisterGlobalFilters(GlobalFilters.Filters);
+      RouteConfig.RegisterRoutes(RouteTable.Routes);
+      BundleConfig.RegisterBundles(BundleTable.Bundles);
+    }
+  }
+}
